@@ -2,18 +2,9 @@ namespace BrateLin.Cynenor_Data {
     using System.Runtime.Serialization;
     using System;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="SerSqlParameter", Namespace="http://schemas.datacontract.org/2004/07/WcfService.Helper")]
-    [System.SerializableAttribute()]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(BrateLin.Cynenor_Data.SerSqlParameter[]))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(System.Data.SqlDbType))]
     [System.Runtime.Serialization.KnownTypeAttribute(typeof(BrateLin.Cynenor_Data.CompositeType))]
-    [System.Runtime.Serialization.KnownTypeAttribute(typeof(string[]))]
-    public class SerSqlParameter : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.NonSerializedAttribute()]
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+    public partial class SerSqlParameter {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private int ParaLenField;
@@ -26,16 +17,6 @@ namespace BrateLin.Cynenor_Data {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private System.Data.SqlDbType SqlDbTypeField;
-        
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public int ParaLen {
@@ -86,15 +67,6 @@ namespace BrateLin.Cynenor_Data {
                     this.SqlDbTypeField = value;
                     this.RaisePropertyChanged("SqlDbType");
                 }
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
     }

@@ -1,6 +1,5 @@
 using CreateOrder.Helper;
 using EasyCreateOrder.DAL;
-using EasyCreateOrder.Helper;
 using EasyCreateOrder.Models;
 using BrateLin.Helper;
 using System;

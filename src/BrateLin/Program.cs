@@ -1,0 +1,21 @@
+using BrateLin.MainForm;
+using System;
+using System.Windows.Forms;
+
+namespace BrateLin
+{
+    static class Program
+    {
+        /// <summary>
+        /// 应用程序的主入口点。参数为3D设计软件传入的 primaryKey=…&amp;userKey=…
+        /// </summary>
+        [STAThread]
+        static void Main(string[] args)
+        {
+            log4net.Config.XmlConfigurator.Configure();
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new OneKeyCreateOrders(args.Length > 0 ? args[0] : ""));
+        }
+    }
+}
