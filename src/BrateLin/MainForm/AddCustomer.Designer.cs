@@ -31,6 +31,7 @@ namespace BrateLin.MainForm
             this.BtnSave = new DevExpress.XtraEditors.SimpleButton();
             this.SuspendLayout();
             string[] captions = { "客户名称", "联系方式", "客户地址", "备注", "密码" };
+            string[] names = { "Name", "Phone", "Address", "Memo", "Password" };
             DevExpress.XtraEditors.TextEdit[] edits = { this.TxtName, this.TxtPhone, this.TxtAddress, this.TxtMemo, this.TxtPassword };
             for (int i = 0; i < edits.Length; i++)
             {
@@ -39,6 +40,7 @@ namespace BrateLin.MainForm
                 label.Location = new System.Drawing.Point(30, 24 + i * 40);
                 label.Size = new System.Drawing.Size(60, 20);
                 label.Text = captions[i];
+                edits[i].Name = "Txt" + names[i];
                 edits[i].Location = new System.Drawing.Point(100, 21 + i * 40);
                 edits[i].Size = new System.Drawing.Size(260, 24);
                 edits[i].TabIndex = i;
