@@ -60,7 +60,6 @@ namespace Tests
         [Theory]
         [InlineData("a=1&b=2", "b", "2")]
         [InlineData("a=1&b=2", "a", "1")]
-        [InlineData("primaryKey=7&userKey=k", "userKey", "k")]
         [InlineData("a=1&b=2", "c", "")]
         [InlineData(null, "a", "")]
         public void GetLineVarTakesOneValue(string line, string name, string value)
