@@ -154,13 +154,13 @@ namespace EasyCreateOrder.DAL
         }
 
         //SQL参数
-        private static Cynenor_Data.SerSqlParameter Para(string name, object value, SqlDbType type)
+        internal static Cynenor_Data.SerSqlParameter Para(string name, object value, SqlDbType type)
         {
             return new Cynenor_Data.SerSqlParameter() { parameter_name = name, objValue = value, sqlDbType = type };
         }
 
         //设置header消息后调用数据服务
-        private static T Call<T>(Func<Cynenor_Data.Cynenor_DataClient, T> call)
+        internal static T Call<T>(Func<Cynenor_Data.Cynenor_DataClient, T> call)
         {
             Cynenor_Data.Cynenor_DataClient client = new Cynenor_Data.Cynenor_DataClient();
             using (OperationContextScope scope = new OperationContextScope(client.InnerChannel))
