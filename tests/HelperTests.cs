@@ -33,15 +33,18 @@ namespace Tests
         }
 
         [Fact]
-        public void LocalCacheFactoyReadFailures()
+        public void LocalCacheFactoyFailures()
         {
             string missing = "missing-" + Guid.NewGuid() + ".xml";
             Assert.Throws<FileNotFoundException>(() => LocalCacheFactoy.ListFromFile<Staff>(missing));
             // FromFile creates the missing file empty and answers null
             Assert.Null(LocalCacheFactoy.FromFile<Staff>(missing));
             Assert.True(File.Exists(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, missing)));
-            Assert.Null(LocalCacheFactoy.FromDocument<Staff>(null));
-            Assert.Null(LocalCacheFactoy.FromDocument<Staff>("<Staff><Name>"));
+            Assert.Throws<Exception>(() => LocalCacheFactoy.FromDocument<Staff>(null));
+            Assert.Throws<Exception>(() => LocalCacheFactoy.FromDocument<Staff>("<Staff><Name>"));
+            // a file that another holder has locked is not written, and the caller is told
+            using (File.Open(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, missing), FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                Assert.Throws<Exception>(() => LocalCacheFactoy.ToFile(missing, new Staff { Name = "王先生" }));
         }
 
         [Fact]
@@ -61,6 +64,7 @@ namespace Tests
         [InlineData("a=1&b=2", "b", "2")]
         [InlineData("a=1&b=2", "a", "1")]
         [InlineData("a=1&b=2", "c", "")]
+        [InlineData("userid=7&id=3", "id", "3")]
         [InlineData(null, "a", "")]
         public void GetLineVarTakesOneValue(string line, string name, string value)
         {

@@ -49,6 +49,14 @@ namespace Tests
         }
 
         [Fact]
+        public void OneKeyCreateOrderSaysWhenItsFileIsNotUploaded()
+        {
+            string path = TempFile(new byte[] { 1 }, "设计.dwg");
+            using (File.Open(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+                Assert.Equal("订单文件上传失败", new EasyCreateOrder.CreateOrder().OneKeyCreateOrder("锁定文件客户", "", "", path));
+        }
+
+        [Fact]
         public void UpFileStoresTheFileForTheOrder()
         {
             byte[] bytes = new byte[100000];
@@ -77,6 +85,22 @@ namespace Tests
             Assert.Equal(count + 1, CustomerServices.SelectAllCount("1"));
             Assert.Equal(1, CustomerServices.UpdateCustomer(id));
             Assert.Equal("7", StandIn.Query("SELECT Status FROM U_CrmCustomer WHERE ID = " + id).Rows[0][0].ToString());
+        }
+
+        [Fact]
+        public void InsertGivesTheNewCustomersIdWhenItsCodeCantBeSet()
+        {
+            var mid = typeof(CustomerServices).Assembly.GetType("BrateLin.Helper.AppSetting").GetProperty("MId");
+            mid.SetValue(null, "99"); // no such manufacturer, so no login name for the code
+            try
+            {
+                string id = CustomerServices.Insert("1", "2", "", "无码客户", "", "", "", "");
+                Assert.Equal("无码客户", CustomerServices.SelectById(id).Rows[0]["Name"]);
+            }
+            finally
+            {
+                mid.SetValue(null, "1");
+            }
         }
 
         [Fact]

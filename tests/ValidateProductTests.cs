@@ -58,6 +58,24 @@ namespace Tests
         }
 
         [Fact]
+        public void GetValidateTextListsADoorPanelWithoutSizesAndFailsOnADoorWithoutParts()
+        {
+            var door = new SingleGroup { Name = "平开门", DataClass = "E掩门", GoodsType = "掩门", ObjectList = new List<ObjectInfo>
+            {
+                new ObjectInfo { Name = "门板", CustomerPrice = -1f, ObjType = "板", Material = new MaterialInfo { BaseName = "颗粒板", ColorName = "白橡" } }
+            } };
+            var bom = new SceneBOM { ComposeGroupList = new List<ComposeGroup>
+            {
+                new ComposeGroup { RoomName = "卧室", DataClass = "衣柜", GoodsType = "柜", SingleGroupList = new List<SingleGroup> { door } }
+            } };
+            Assert.Contains("<tr><td>门板</td><td>&nbsp;&nbsp;基材：颗粒板<br />&nbsp;&nbsp;花色：白橡<br /></td></tr>", ValidateProduct.GetValidateText(bom));
+
+            // a door that can't be checked does not pass as one with nothing unpriced
+            door.ObjectList = null;
+            Assert.Equal("<tr><td colspan=\"2\">验证产品是否符合要求异常！</td></tr>", ValidateProduct.GetValidateText(bom));
+        }
+
+        [Fact]
         public void GetValidateTextNewKeepsRowsPricedMinusOneOr999999()
         {
             var rows = new List<ReportDataModel>

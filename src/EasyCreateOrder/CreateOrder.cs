@@ -48,9 +48,9 @@ namespace EasyCreateOrder
 
                 if (objectId != null)
                 {
-                    if (File.Exists(OrderFilePath))
+                    if (File.Exists(OrderFilePath) && !UpFile("3D软件客户", OrderFilePath, objectId.ToString(), "0")) //订单文件
                     {
-                        UpFile("3D软件客户", OrderFilePath, objectId.ToString(), "0"); //订单文件
+                        return "订单文件上传失败";
                     }
                     return "添加成功";
                 }
@@ -71,11 +71,12 @@ namespace EasyCreateOrder
         /// <param name="Creater">上传人</param>
         /// <param name="FilePath">文件路径</param>
         /// <param name="OrderId">订单Id</param>
-        public void UpFile(string Creater, string FilePath, string OrderId, string FileType)
+        /// <returns>是否上传成功</returns>
+        public bool UpFile(string Creater, string FilePath, string OrderId, string FileType)
         {
             try
             {
-                Cynenor_Data.Cynenor_DataClient client = new Cynenor_Data.Cynenor_DataClient();
+                using (Cynenor_Data.Cynenor_DataClient client = new Cynenor_Data.Cynenor_DataClient())
                 using (OperationContextScope scope = new OperationContextScope(client.InnerChannel))
                 {
                     //设置header消息，将用户名和密码发送到服务器
@@ -91,13 +92,15 @@ namespace EasyCreateOrder
                             FilePath = Path.GetFileName(FilePath);
                             string filepath;
                             bool success = client.UpLoadFile(Creater, FilePath, fileStream.Length,FileType, OrderId, fileStream, out filepath);
+                            return success;
                         }
                     }
                 }
+                return false;
             }
             catch (Exception)
             {
-
+                return false;
             }
         }
     }

@@ -15,7 +15,7 @@ namespace BrateLin.Helper
         {
             if (str == null)
                 return "";
-            int posbegin = str.IndexOf(varname + "=");
+            int posbegin = ("&" + str).IndexOf("&" + varname + "=");
             if (posbegin < 0)
                 return "";
             //查找第一个&

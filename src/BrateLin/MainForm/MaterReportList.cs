@@ -49,11 +49,12 @@ namespace BrateLin.MainForm
                     return;
                 }
                 EasyCreateOrder.CreateOrder createOrder = new EasyCreateOrder.CreateOrder();
+                bool uploaded = true;
                 foreach (string file in LbFiles.Items)
                 {
-                    createOrder.UpFile(Order.CreatedBy, file, orderId.ToString(), "0"); //订单文件
+                    uploaded &= createOrder.UpFile(Order.CreatedBy, file, orderId.ToString(), "0"); //订单文件
                 }
-                MessageBox.Show("添加成功");
+                MessageBox.Show(uploaded ? "添加成功" : "订单文件上传失败");
                 DialogResult = DialogResult.OK;
                 Close();
             }

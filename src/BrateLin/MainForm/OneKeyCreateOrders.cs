@@ -12,7 +12,7 @@ namespace BrateLin.MainForm
         /// <summary>
         /// 经销商ID
         /// </summary>
-        public string DealerId { get; set; }
+        public string DealerId { get; set; } = "";
         public string CustomerCode = "0";
         /// <summary>
         /// 构造方法
@@ -35,7 +35,13 @@ namespace BrateLin.MainForm
                 else
                 {
                     MessageBox.Show("登录失败");
+                    return;
                 }
+            }
+            else
+            {
+                MessageBox.Show("登录失败");
+                return;
             }
 
             DealerId = user.DealerId;
@@ -221,6 +227,12 @@ namespace BrateLin.MainForm
 
 
                 //判断识别码
+                int one, two;
+                if (!int.TryParse(TxtOrderOne.Text, out one) || !int.TryParse(TxtOrderTwo.Text, out two))
+                {
+                    labelControl26.Visible = true;
+                    return;
+                }
                 if (int.Parse(TxtOrderOne.Text) < int.Parse(TxtOrderTwo.Text))
                 {
                     labelControl26.Visible = true;

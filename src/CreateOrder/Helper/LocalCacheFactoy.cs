@@ -136,8 +136,8 @@ namespace CreateOrder.Helper
                 factory.CreateSerializer(typeof(T));
             try
             {
-                // Any exception while opening or serializing is caught below. The method returns
-                // normally whether or not the file was written.
+                // Any exception while opening or serializing is rethrown below with the path, so
+                // the caller learns that the file was not written.
                 using (System.IO.FileStream fs =
                                 System.IO.File.Open
                                 (System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, path), System.IO.FileMode.Create))
@@ -154,6 +154,7 @@ namespace CreateOrder.Helper
                 errMsg.AppendFormat("{0}", path);
                 errMsg.AppendLine();
                 errMsg.AppendFormat("{0}", AppDomain.CurrentDomain.BaseDirectory);
+                throw new Exception(errMsg.ToString(), ex);
             }
 
         }
@@ -176,8 +177,8 @@ namespace CreateOrder.Helper
                 using (System.IO.MemoryStream ms = new System.IO.MemoryStream())
                 {
                     xmlser.Serialize(ms, obj);
-                    // The stream's bytes are decoded as UTF-8 into the returned string. On any
-                    // exception the catch returns an empty string instead.
+                    // The stream's bytes are decoded as UTF-8 into the returned string. Any
+                    // exception is rethrown below with the type.
                     result = System.Text.Encoding.UTF8.GetString(ms.ToArray());
                 }
                 return result;
@@ -191,7 +192,7 @@ namespace CreateOrder.Helper
                 errMsg.AppendLine();
                 errMsg.AppendFormat("{0}", AppDomain.CurrentDomain.BaseDirectory);
 
-                return "";
+                throw new Exception(errMsg.ToString(), ex);
             }
         }
 
@@ -231,8 +232,8 @@ namespace CreateOrder.Helper
             try
             {
                 // A null document makes the StringReader constructor throw ArgumentNullException
-                // inside the try. Null, empty and malformed text therefore all come back as
-                // default(T).
+                // inside the try. Null, empty and malformed text are therefore all rethrown below
+                // with the document.
                 using (System.IO.StringReader sr =
                             new System.IO.StringReader(document))
                 {
@@ -248,8 +249,8 @@ namespace CreateOrder.Helper
                 errMsg.AppendFormat("{0}", document);
                 errMsg.AppendLine();
                 errMsg.AppendFormat("{0}", AppDomain.CurrentDomain.BaseDirectory);
+                throw new Exception(errMsg.ToString(), ex);
             }
-            return default(T);
         }
 
         #endregion

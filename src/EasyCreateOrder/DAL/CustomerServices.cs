@@ -22,7 +22,7 @@ namespace EasyCreateOrder.DAL
             {
                 string sql = "SELECT [Name] 名称,ISNULL(Code,'') 编号,[ID] FROM [dbo].[U_CrmCustomer] WHERE [DealerShopId] =  " + SqlNumber(dealerShopId) + " order by id desc";
 
-                Cynenor_Data.Cynenor_DataClient client = new Cynenor_Data.Cynenor_DataClient();
+                using (Cynenor_Data.Cynenor_DataClient client = new Cynenor_Data.Cynenor_DataClient())
                 using (OperationContextScope scope = new OperationContextScope(client.InnerChannel))
                 {
                     //设置header消息，将用户名和密码发送到服务器
@@ -50,7 +50,7 @@ namespace EasyCreateOrder.DAL
             {
                 string sql = "SELECT [Name],[Phone],[Address],Code,[ID] FROM [dbo].[U_CrmCustomer] WHERE Id = " + SqlNumber(Id);
 
-                Cynenor_Data.Cynenor_DataClient client = new Cynenor_Data.Cynenor_DataClient();
+                using (Cynenor_Data.Cynenor_DataClient client = new Cynenor_Data.Cynenor_DataClient())
                 using (OperationContextScope scope = new OperationContextScope(client.InnerChannel))
                 {
                     //设置header消息，将用户名和密码发送到服务器
@@ -81,11 +81,12 @@ namespace EasyCreateOrder.DAL
         /// <returns></returns>
         public static string Insert(string dealerID, string dealerShopId, string code ,string name, string phone, string address, string memo, string password)
         {
+            string Id = "";
             try
             {
                 string sql = string.Format(@"INSERT INTO [dbo].[U_CrmCustomer] ([DealerID],[Name],[Phone],[Address],[DealerShopId],[Remark],ManuFacturerId,Status,[Password])
                 VALUES({0}{1},'{2}','{3}','{4}',{5},'{6}',{7},1,'{8}') select @@IDENTITY as Id", SqlNumber(dealerID), "", EscapeText(name), EscapeText(phone), EscapeText(address), SqlNumber(dealerShopId), EscapeText(memo), SqlNumber(AppSetting.MId), EscapeText(password));
-                Cynenor_Data.Cynenor_DataClient client = new Cynenor_Data.Cynenor_DataClient();
+                using (Cynenor_Data.Cynenor_DataClient client = new Cynenor_Data.Cynenor_DataClient())
                 using (OperationContextScope scope = new OperationContextScope(client.InnerChannel))
                 {
                     //设置header消息，将用户名和密码发送到服务器
@@ -96,7 +97,6 @@ namespace EasyCreateOrder.DAL
 
                     DataTable dt =client.GetDataTable(sql);
 
-                    string Id= "";
                     foreach(DataRow dr in dt.Rows){
                         Id = dr["Id"].ToString();
                     }
@@ -110,8 +110,8 @@ namespace EasyCreateOrder.DAL
             }
             catch (Exception)
             {
-
-                return "";
+                // 已插入的客户仍返回其Id
+                return Id;
             }
         }
 
@@ -120,7 +120,7 @@ namespace EasyCreateOrder.DAL
             try
             {
                 string sql = "SELECT [ID] FROM [dbo].[U_CrmCustomer] WHERE Code = '" + EscapeText(code)+"'";
-                Cynenor_Data.Cynenor_DataClient client = new Cynenor_Data.Cynenor_DataClient();
+                using (Cynenor_Data.Cynenor_DataClient client = new Cynenor_Data.Cynenor_DataClient())
                 using (OperationContextScope scope = new OperationContextScope(client.InnerChannel))
                 {
                     //设置header消息，将用户名和密码发送到服务器
@@ -148,7 +148,7 @@ namespace EasyCreateOrder.DAL
             {
                 string sql = "SELECT count([ID]) FROM [dbo].[U_CrmCustomer] WHERE [ManuFacturerId] =  " + SqlNumber(ManuFacturerId);
 
-                Cynenor_Data.Cynenor_DataClient client = new Cynenor_Data.Cynenor_DataClient();
+                using (Cynenor_Data.Cynenor_DataClient client = new Cynenor_Data.Cynenor_DataClient())
                 using (OperationContextScope scope = new OperationContextScope(client.InnerChannel))
                 {
                     //设置header消息，将用户名和密码发送到服务器
@@ -175,7 +175,7 @@ namespace EasyCreateOrder.DAL
             try
             {
                 string sql = "UPDATE [dbo].[U_CrmCustomer] SET [Status] = 7 WHERE ID = " + SqlNumber(Id);
-                Cynenor_Data.Cynenor_DataClient client = new Cynenor_Data.Cynenor_DataClient();
+                using (Cynenor_Data.Cynenor_DataClient client = new Cynenor_Data.Cynenor_DataClient())
                 using (OperationContextScope scope = new OperationContextScope(client.InnerChannel))
                 {
                     //设置header消息，将用户名和密码发送到服务器

@@ -21,7 +21,7 @@ namespace EasyCreateOrder.DAL
             {
                 string sql = "SELECT [LoginName] FROM [dbo].[U_ManuFacturer] WHERE ID = " + SqlNumber(id);
 
-                Cynenor_Data.Cynenor_DataClient client = new Cynenor_Data.Cynenor_DataClient();
+                using (Cynenor_Data.Cynenor_DataClient client = new Cynenor_Data.Cynenor_DataClient())
                 using (OperationContextScope scope = new OperationContextScope(client.InnerChannel))
                 {
                     //设置header消息，将用户名和密码发送到服务器
@@ -44,7 +44,7 @@ namespace EasyCreateOrder.DAL
             {
                 string sql = "SELECT [ID] FROM [dbo].[U_ManuFacturer] WHERE LoginName = '"+ EscapeText(LoginName) +"'";
 
-                Cynenor_Data.Cynenor_DataClient client = new Cynenor_Data.Cynenor_DataClient();
+                using (Cynenor_Data.Cynenor_DataClient client = new Cynenor_Data.Cynenor_DataClient())
                 using (OperationContextScope scope = new OperationContextScope(client.InnerChannel))
                 {
                     //设置header消息，将用户名和密码发送到服务器

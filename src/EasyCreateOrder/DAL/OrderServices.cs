@@ -162,7 +162,7 @@ namespace EasyCreateOrder.DAL
         //设置header消息后调用数据服务
         internal static T Call<T>(Func<Cynenor_Data.Cynenor_DataClient, T> call)
         {
-            Cynenor_Data.Cynenor_DataClient client = new Cynenor_Data.Cynenor_DataClient();
+            using (Cynenor_Data.Cynenor_DataClient client = new Cynenor_Data.Cynenor_DataClient())
             using (OperationContextScope scope = new OperationContextScope(client.InnerChannel))
             {
                 //设置header消息，将用户名和密码发送到服务器

@@ -114,10 +114,11 @@ namespace order.DAL
                                                         if (o.CustomerPrice == -1f)
                                                         {
                                                             singleString += "<tr><td>" + o.Name + "</td><td>&nbsp;&nbsp;基材：" + o.Material.BaseName + "<br />&nbsp;&nbsp;花色：" + o.Material.ColorName + "<br />";
-                                                            if (o.VarList != null && o.VarList.Count != 0)
+                                                            if (o.VarList != null && o.VarList.Count > 2)
                                                             {
-                                                                singleString += "&nbsp;&nbsp;规格：" + o.VarList[0].Value + "*" + o.VarList[1].Value + "*" + o.VarList[2].Value + "</td></tr>";
+                                                                singleString += "&nbsp;&nbsp;规格：" + o.VarList[0].Value + "*" + o.VarList[1].Value + "*" + o.VarList[2].Value;
                                                             }
+                                                            singleString += "</td></tr>";
                                                         }
                                                     }
                                                 }
@@ -192,8 +193,8 @@ namespace order.DAL
                                                             }
                                                             else
                                                             {
-                                                                pulleyString += "<tr><td>" + o.Name + "</td><td>&nbsp;&nbsp;基材：" + o.Material.BaseName + "<br />&nbsp;&nbsp;花色：" + o.Material.ColorName + "<br />&nbsp;&nbsp;规格：" +
-                                                                               o.VarList[0].Value + "*" + o.VarList[1].Value + "*" + o.VarList[2].Value + "</td></tr>";
+                                                                pulleyString += "<tr><td>" + o.Name + "</td><td>&nbsp;&nbsp;基材：" + o.Material.BaseName + "<br />&nbsp;&nbsp;花色：" + o.Material.ColorName + "<br />" +
+                                                                               (o.VarList != null && o.VarList.Count > 2 ? "&nbsp;&nbsp;规格：" + o.VarList[0].Value + "*" + o.VarList[1].Value + "*" + o.VarList[2].Value : "") + "</td></tr>";
                                                             }
 
 
@@ -281,11 +282,12 @@ namespace order.DAL
                                                                 if (o.CustomerPrice == -1f)
                                                                 {
                                                                     IsNull = true;
-                                                                    singleString += "<tr><td>" + o.Name + "</td><td>&nbsp;&nbsp;基材：" + o.Material.BaseName + "<br />&nbsp;&nbsp;花色：" + o.Material.ColorName + "<br />";
-                                                                    if (o.VarList != null && o.VarList.Count != 0)
+                                                                    pulleyString += "<tr><td>" + o.Name + "</td><td>&nbsp;&nbsp;基材：" + o.Material.BaseName + "<br />&nbsp;&nbsp;花色：" + o.Material.ColorName + "<br />";
+                                                                    if (o.VarList != null && o.VarList.Count > 2)
                                                                     {
-                                                                        singleString += "&nbsp;&nbsp;规格：" + o.VarList[0].Value + "*" + o.VarList[1].Value + "*" + o.VarList[2].Value + "</td></tr>";
+                                                                        pulleyString += "&nbsp;&nbsp;规格：" + o.VarList[0].Value + "*" + o.VarList[1].Value + "*" + o.VarList[2].Value;
                                                                     }
+                                                                    pulleyString += "</td></tr>";
                                                                 }
                                                             }
 
@@ -323,7 +325,7 @@ namespace order.DAL
                                                                 if (o.CustomerPrice == -1f)
                                                                 {
                                                                     IsNull = true;
-                                                                    singleString += "<tr><td>" + o.Name + "</td><td>&nbsp;&nbsp;产品编码：" + (o.LinkCode != null ? o.LinkCode : "") + "<br />&nbsp;&nbsp;花色：" + o.Material.ColorName + "</td></tr>";
+                                                                    pulleyString += "<tr><td>" + o.Name + "</td><td>&nbsp;&nbsp;产品编码：" + (o.LinkCode != null ? o.LinkCode : "") + "<br />&nbsp;&nbsp;花色：" + o.Material.ColorName + "</td></tr>";
                                                                 }
                                                             }
                                                         }
@@ -344,10 +346,11 @@ namespace order.DAL
                                                             if (o.Oclass == "panel" || (o.ObjType != null && o.ObjType.Contains("板")))
                                                             {
                                                                 singleString += "<tr><td>" + o.Name + "</td><td>&nbsp;&nbsp;基材：" + o.Material.BaseName + "<br />&nbsp;&nbsp;花色：" + o.Material.ColorName + "<br />";
-                                                                if (o.VarList != null && o.VarList.Count != 0)
+                                                                if (o.VarList != null && o.VarList.Count > 2)
                                                                 {
-                                                                    singleString += "&nbsp;&nbsp;规格：" + o.VarList[0].Value + "*" + o.VarList[1].Value + "*" + o.VarList[2].Value + "</td></tr>";
+                                                                    singleString += "&nbsp;&nbsp;规格：" + o.VarList[0].Value + "*" + o.VarList[1].Value + "*" + o.VarList[2].Value;
                                                                 }
+                                                                singleString += "</td></tr>";
                                                             }
                                                             else
                                                             {
@@ -409,7 +412,7 @@ namespace order.DAL
             {
                 CreateOrder.Helper.LogHelper.WriteLog(typeof(ValidateProduct), "验证产品是否符合要求异常！\n" + ex);
 
-                return "";
+                return "<tr><td colspan=\"2\">验证产品是否符合要求异常！</td></tr>";
             }
         }
 
