@@ -233,7 +233,7 @@ namespace BrateLin.MainForm
                     labelControl26.Visible = true;
                     return;
                 }
-                if (int.Parse(TxtOrderOne.Text) < int.Parse(TxtOrderTwo.Text))
+                if (one < two)
                 {
                     labelControl26.Visible = true;
                     return;
@@ -242,7 +242,7 @@ namespace BrateLin.MainForm
                 {
                     labelControl26.Visible = false;
                 }
-                if (int.Parse(TxtOrderOne.Text) < 0 || int.Parse(TxtOrderTwo.Text) < 0)
+                if (one < 0 || two < 0)
                 {
                     labelControl26.Visible = true;
                     return;
