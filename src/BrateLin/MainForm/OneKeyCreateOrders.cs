@@ -127,10 +127,10 @@ namespace BrateLin.MainForm
                     //经销商专卖店核心系统ID
                     dealerShopID = cBShop.EditValue.ToString();
                 }
-                AddCustomer CS = new AddCustomer(DealerId, dealerShopID);
-                CS.ShowDialog();
+                AddCustomer addCustomer = new AddCustomer(DealerId, dealerShopID);
+                addCustomer.ShowDialog();
 
-                if (CS.DialogResult == DialogResult.OK)
+                if (addCustomer.DialogResult == DialogResult.OK)
                 {
                     if (cBShop.EditValue != null)
                     {
@@ -194,12 +194,12 @@ namespace BrateLin.MainForm
                 {
                     orderform = cBOrderFrom.EditValue.ToString();
                 }
-                string a1 = TxtOrderOne.Text.Trim();
-                string a2 = TxtOrderTwo.Text.Trim();
-                string dealerID = "";
+                string orderOne = TxtOrderOne.Text.Trim();
+                string orderTwo = TxtOrderTwo.Text.Trim();
+                string dealerNo = "";
                 if (DealerId != "")
                 {
-                    dealerID = OrderServices.SelectDealerNo(DealerId).ToString();
+                    dealerNo = OrderServices.SelectDealerNo(DealerId).ToString();
                 }
 
                 if (DealerShopId == "")
@@ -209,20 +209,16 @@ namespace BrateLin.MainForm
                 }
 
                 //生成合同号
-                string year = DateTime.Now.Year.ToString();//年
-                string month = DateTime.Now.Month.ToString();//月
-                string day = DateTime.Now.Day.ToString();//日
+                string ContractNo = dealerNo + DateTime.Now.ToString("yyMM");
 
-                string ContractNo = dealerID + DateTime.Now.ToString("yyMM");
-
-                object smoutht_count = OrderServices.SelectNowMounthCount(DealerId);
-                if (smoutht_count == null || smoutht_count.ToString() == "")
+                object monthCount = OrderServices.SelectNowMounthCount(DealerId);
+                if (monthCount == null || monthCount.ToString() == "")
                 {
                     ContractNo = ContractNo + "-1";
                 }
                 else
                 {
-                    ContractNo = (ContractNo + "-" + ((int.Parse(smoutht_count.ToString()) + 1))).ToString();
+                    ContractNo = ContractNo + "-" + (int.Parse(monthCount.ToString()) + 1);
                 }
 
 
@@ -258,7 +254,7 @@ namespace BrateLin.MainForm
                     return;
                 }
 
-                System.Data.DataTable dt = OrderServices.SelectCreateNewOrderNo(OrderType, prductTypeId, orderform, ContractNo, a2, a1, "null");
+                System.Data.DataTable dt = OrderServices.SelectCreateNewOrderNo(OrderType, prductTypeId, orderform, ContractNo, orderTwo, orderOne, "null");
                 string NewOrderNo = dt.Rows[0][0].ToString();
 
                 if (NewOrderNo == "")
@@ -299,13 +295,13 @@ namespace BrateLin.MainForm
                     ShipmentDatePromise = "null",
                     CustomId = customerId,
                     IsAloneShipments = IsAlone,
-                    OrderOne = a1,
-                    OrderTwo = a2
+                    OrderOne = orderOne,
+                    OrderTwo = orderTwo
                 };
 
-                MaterReportList Form = new MaterReportList(order, customerId);
+                MaterReportList reportList = new MaterReportList(order, customerId);
 
-                Form.ShowDialog();
+                reportList.ShowDialog();
             }
             catch (Exception ex)
             {
@@ -325,10 +321,10 @@ namespace BrateLin.MainForm
                     //经销商专卖店核心系统ID
                     dealerShopID = cBShop.EditValue.ToString();
                 }
-                AddCustomer CS = new AddCustomer(DealerId, dealerShopID);
-                CS.ShowDialog();
+                AddCustomer addCustomer = new AddCustomer(DealerId, dealerShopID);
+                addCustomer.ShowDialog();
 
-                if (CS.DialogResult == DialogResult.OK)
+                if (addCustomer.DialogResult == DialogResult.OK)
                 {
                     if (cBShop.EditValue != null)
                     {
