@@ -17,11 +17,9 @@ namespace EasyCreateOrder
         {
             try
             {
-                DateTime time = DateTime.Now;
-                string orderNo = time.ToString("yyyyMMddHHmmssffff");
                 Order order = new Order()
                 {
-                    OrderNo = orderNo,
+                    OrderNo = DateTime.Now.ToString("yyyyMMddHHmmssffff"),
                     ContractNo = "",
                     BreakOrder = "0",
                     IsUrgent = "0",
@@ -90,9 +88,8 @@ namespace EasyCreateOrder
                         using (Stream fileStream = new FileStream(FilePath, FileMode.Open, FileAccess.Read))
                         {
                             FilePath = Path.GetFileName(FilePath);
-                            string filepath;
-                            bool success = client.UpLoadFile(Creater, FilePath, fileStream.Length,FileType, OrderId, fileStream, out filepath);
-                            return success;
+                            string message;
+                            return client.UpLoadFile(Creater, FilePath, fileStream.Length,FileType, OrderId, fileStream, out message);
                         }
                     }
                 }

@@ -26,10 +26,7 @@ namespace BrateLin.Helper
             if (posend < 0)
                 return str.Substring(posbegin + varname.Length + 1, str.Length - posbegin - varname.Length - 1);
             else
-            {
-                string ret = str.Substring(posbegin + varname.Length + 1, posend - (posbegin + varname.Length + 1));
-                return ret;
-            }
+                return str.Substring(posbegin + varname.Length + 1, posend - (posbegin + varname.Length + 1));
         }
     }
 }
