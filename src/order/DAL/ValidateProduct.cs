@@ -32,15 +32,15 @@ namespace order.DAL
                 {
                     var roomAreaList = BomData.ComposeGroupList.Where(s => s.GoodsType != "模型").Select(s => s.RoomName).Distinct().ToList();
 
-                    foreach(var dArea in roomAreaList)
+                    foreach(var roomName in roomAreaList)
                     {
                         string roomString = "";
-                        var dataClassList = BomData.ComposeGroupList.Where(s => s.RoomName == dArea && s.GoodsType != "模型").Select(s => s.DataClass).Distinct().ToList();
+                        var dataClassList = BomData.ComposeGroupList.Where(s => s.RoomName == roomName && s.GoodsType != "模型").Select(s => s.DataClass).Distinct().ToList();
                         //遍历空间下的柜体
                         foreach(var dataClass in dataClassList)
                         {
                             string dataClassString = "";
-                            var composeList = BomData.ComposeGroupList.Where(s => s.RoomName == dArea && s.GoodsType != "模型"&&s.DataClass==dataClass).ToList();
+                            var composeList = BomData.ComposeGroupList.Where(s => s.RoomName == roomName && s.GoodsType != "模型"&&s.DataClass==dataClass).ToList();
 
                             foreach(var keyItem in composeList)
                             {
@@ -129,16 +129,16 @@ namespace order.DAL
                                         case "F趟门":
                                             foreach (var single in singlegroupList)
                                             {
-                                                bool IsNull = false;
-                                                string pulleyString = "";
+                                                bool hasUnpricedPart = false;
+                                                string partString = "";
                                                 if (single.GoodsType == "移门"&&single.PulleyList!=null&&single.PulleyList.Count!=0)
                                                 {
                                                     foreach (var pulley in single.PulleyList)
                                                     {
                                                         if (pulley.CustomerPrice == -1f)
                                                         {
-                                                            IsNull = true;
-                                                            pulleyString += "<tr><td>" + (pulley.Name == "" ? "滑轮" : pulley.Name) + "</td><td>&nbsp;&nbsp;产品编码：" +
+                                                            hasUnpricedPart = true;
+                                                            partString += "<tr><td>" + (pulley.Name == "" ? "滑轮" : pulley.Name) + "</td><td>&nbsp;&nbsp;产品编码：" +
                                                                     (pulley.LinkCode != null ? pulley.LinkCode : "") + "</td></tr>";
                                                         }
                                                     }
@@ -147,8 +147,8 @@ namespace order.DAL
                                                 {
                                                     if (single.CustomerPrice == -1f)
                                                     {
-                                                        IsNull = true;
-                                                        pulleyString += "<tr><td>" + single.Name + "</td><td>&nbsp;&nbsp;基材：" + single.BaseName + "<br />&nbsp;&nbsp;花色：" + single.ColorName + "<br />&nbsp;&nbsp;规格：" +
+                                                        hasUnpricedPart = true;
+                                                        partString += "<tr><td>" + single.Name + "</td><td>&nbsp;&nbsp;基材：" + single.BaseName + "<br />&nbsp;&nbsp;花色：" + single.ColorName + "<br />&nbsp;&nbsp;规格：" +
                                                                          single.Width + "*" + single.Height + "*" + single.Depth + "</td></tr>";
                                                     }
                                                     foreach (var o in single.ObjectList)
@@ -157,8 +157,8 @@ namespace order.DAL
                                                         {
                                                             if (o.CustomerPrice == -1f)
                                                             {
-                                                                IsNull = true;
-                                                                pulleyString += "<tr><td>" + o.Name + "</td><td>&nbsp;&nbsp;产品编码：" + (o.LinkCode != null ? o.LinkCode : "") + "</td></tr>";
+                                                                hasUnpricedPart = true;
+                                                                partString += "<tr><td>" + o.Name + "</td><td>&nbsp;&nbsp;产品编码：" + (o.LinkCode != null ? o.LinkCode : "") + "</td></tr>";
                                                             }
                                                         }
                                                     }
@@ -172,28 +172,28 @@ namespace order.DAL
                                                         //不可更改
                                                         if (o.CustomerPrice == -1f)
                                                         {
-                                                            IsNull = true;
+                                                            hasUnpricedPart = true;
                                                             if (o.ObjType == "型材" && !o.Name.Contains("轨"))
                                                             {
-                                                                pulleyString += "<tr><td>" + o.Sect + "</td><td>&nbsp;&nbsp;产品编码：" + (o.LinkCode != null ? o.LinkCode : "") + "<br />&nbsp;&nbsp;基材：" + o.Material.BaseName + "<br />&nbsp;&nbsp;花色：" + o.Material.ColorName + "</td></tr>";
+                                                                partString += "<tr><td>" + o.Sect + "</td><td>&nbsp;&nbsp;产品编码：" + (o.LinkCode != null ? o.LinkCode : "") + "<br />&nbsp;&nbsp;基材：" + o.Material.BaseName + "<br />&nbsp;&nbsp;花色：" + o.Material.ColorName + "</td></tr>";
                                                             }
                                                             else if (o.ObjType == "功能五金" && !o.Name.Contains("拉手"))
                                                             {
-                                                                pulleyString += "<tr><td>" + o.Name + "</td><td>&nbsp;&nbsp;产品编码：" + (o.LinkCode != null ? o.LinkCode : "") + "</td></tr>";
+                                                                partString += "<tr><td>" + o.Name + "</td><td>&nbsp;&nbsp;产品编码：" + (o.LinkCode != null ? o.LinkCode : "") + "</td></tr>";
                                                             }
                                                             else if (o.ObjType == "型材" && o.Name.Contains("轨"))
                                                             {
-                                                                pulleyString += "<tr><td>" + o.Name + "</td><td>&nbsp;&nbsp;产品编码：" + (o.LinkCode != null ? o.LinkCode : "") + "<br />&nbsp;&nbsp;花色：" +
+                                                                partString += "<tr><td>" + o.Name + "</td><td>&nbsp;&nbsp;产品编码：" + (o.LinkCode != null ? o.LinkCode : "") + "<br />&nbsp;&nbsp;花色：" +
                                                                                 o.Material.ColorName +"</td></tr>";
                                                             }
                                                             else if (o.Type == "皮纹" || o.Type == "通花" || o.Type == "玻璃")
                                                             {
-                                                                pulleyString += "<tr><td>" + o.Name + "</td><td><br />&nbsp;&nbsp;产品编码：" + (o.Material.PartsNumber != null ? o.Material.PartsNumber : "") + "<br />&nbsp;&nbsp;花色：" + o.Material.ColorName +
+                                                                partString += "<tr><td>" + o.Name + "</td><td><br />&nbsp;&nbsp;产品编码：" + (o.Material.PartsNumber != null ? o.Material.PartsNumber : "") + "<br />&nbsp;&nbsp;花色：" + o.Material.ColorName +
                                                                                 "</td></tr>";
                                                             }
                                                             else
                                                             {
-                                                                pulleyString += "<tr><td>" + o.Name + "</td><td>&nbsp;&nbsp;基材：" + o.Material.BaseName + "<br />&nbsp;&nbsp;花色：" + o.Material.ColorName + "<br />" +
+                                                                partString += "<tr><td>" + o.Name + "</td><td>&nbsp;&nbsp;基材：" + o.Material.BaseName + "<br />&nbsp;&nbsp;花色：" + o.Material.ColorName + "<br />" +
                                                                                (o.VarList != null && o.VarList.Count > 2 ? "&nbsp;&nbsp;规格：" + o.VarList[0].Value + "*" + o.VarList[1].Value + "*" + o.VarList[2].Value : "") + "</td></tr>";
                                                             }
 
@@ -203,10 +203,10 @@ namespace order.DAL
                                                 }
                                               
                                                 
-                                                if (IsNull)
+                                                if (hasUnpricedPart)
                                                 {
                                                     singleString += "<tr><td colspan=\"2\">" + single.Name + "</td></tr>";
-                                                    singleString += "&nbsp;&nbsp;<br />" + pulleyString + "<br />";
+                                                    singleString += "&nbsp;&nbsp;<br />" + partString + "<br />";
                                                 }
                                             }
                                             break;
@@ -247,16 +247,16 @@ namespace order.DAL
                                                 }
                                                 else if (single.GoodsType == "抽屉" && single.IsSplit)
                                                 {
-                                                    bool IsNull = false;    //是否是非标件
-                                                    string pulleyString = "";   //内容
+                                                    bool hasUnpricedPart = false;    //是否是非标件
+                                                    string partString = "";   //内容
                                                     //抽面
                                                     if (single.Face != null&&single.Name!="格子架A"&&single.Name!="裤架A"&&!single.Name.Contains("键盘抽"))
                                                     {
                                                         //不可更改
                                                         if (single.Face.CustomerPrice == -1f)
                                                         {
-                                                            IsNull = true;
-                                                            pulleyString += "<tr><td>" + single.Name + "抽面</td><td>&nbsp;&nbsp;产品编码：" + (single.LinkCode != null ? single.LinkCode : "") + "<br />&nbsp;&nbsp;基材：" + single.Face.BaseName + "<br />&nbsp;&nbsp;花色：" + single.Face.ColorName + "</td></tr>";
+                                                            hasUnpricedPart = true;
+                                                            partString += "<tr><td>" + single.Name + "抽面</td><td>&nbsp;&nbsp;产品编码：" + (single.LinkCode != null ? single.LinkCode : "") + "<br />&nbsp;&nbsp;基材：" + single.Face.BaseName + "<br />&nbsp;&nbsp;花色：" + single.Face.ColorName + "</td></tr>";
                                                         }
                                                     }
                                                     //抽盒
@@ -265,8 +265,8 @@ namespace order.DAL
                                                         //不可更改
                                                         if (single.Box.CustomerPrice == -1f)
                                                         {
-                                                            IsNull = true;
-                                                            pulleyString += "<tr><td>" + single.Name + "抽盒</td><td>&nbsp;&nbsp;规格：" + single.Box.Width + "*" + single.Box.Height + "*" + single.Box.Depth + "<br />&nbsp;&nbsp;基材：" + single.Box.BaseName + "<br />&nbsp;&nbsp;花色：" + single.Box.ColorName + "</td></tr>";
+                                                            hasUnpricedPart = true;
+                                                            partString += "<tr><td>" + single.Name + "抽盒</td><td>&nbsp;&nbsp;规格：" + single.Box.Width + "*" + single.Box.Height + "*" + single.Box.Depth + "<br />&nbsp;&nbsp;基材：" + single.Box.BaseName + "<br />&nbsp;&nbsp;花色：" + single.Box.ColorName + "</td></tr>";
                                                         }
                                                     }
                                                     //木板时尚抽检查底板
@@ -281,13 +281,13 @@ namespace order.DAL
                                                                 //不可更改
                                                                 if (o.CustomerPrice == -1f)
                                                                 {
-                                                                    IsNull = true;
-                                                                    pulleyString += "<tr><td>" + o.Name + "</td><td>&nbsp;&nbsp;基材：" + o.Material.BaseName + "<br />&nbsp;&nbsp;花色：" + o.Material.ColorName + "<br />";
+                                                                    hasUnpricedPart = true;
+                                                                    partString += "<tr><td>" + o.Name + "</td><td>&nbsp;&nbsp;基材：" + o.Material.BaseName + "<br />&nbsp;&nbsp;花色：" + o.Material.ColorName + "<br />";
                                                                     if (o.VarList != null && o.VarList.Count > 2)
                                                                     {
-                                                                        pulleyString += "&nbsp;&nbsp;规格：" + o.VarList[0].Value + "*" + o.VarList[1].Value + "*" + o.VarList[2].Value;
+                                                                        partString += "&nbsp;&nbsp;规格：" + o.VarList[0].Value + "*" + o.VarList[1].Value + "*" + o.VarList[2].Value;
                                                                     }
-                                                                    pulleyString += "</td></tr>";
+                                                                    partString += "</td></tr>";
                                                                 }
                                                             }
 
@@ -299,8 +299,8 @@ namespace order.DAL
                                                         //不可更改
                                                         if (single.Handle.CustomerPrice == -1f)
                                                         {
-                                                            IsNull = true;
-                                                            pulleyString += "<tr><td>" + single.Handle.Name + "</td><td>&nbsp;&nbsp;产品编码：" + (single.Handle.LinkCode != null ? single.Handle.LinkCode : "") + "</td></tr>";
+                                                            hasUnpricedPart = true;
+                                                            partString += "<tr><td>" + single.Handle.Name + "</td><td>&nbsp;&nbsp;产品编码：" + (single.Handle.LinkCode != null ? single.Handle.LinkCode : "") + "</td></tr>";
                                                         }
                                                     }
                                                     //滑轨
@@ -309,8 +309,8 @@ namespace order.DAL
                                                         //不可更改
                                                         if (single.Track.CustomerPrice == -1f)
                                                         {
-                                                            IsNull = true;
-                                                            pulleyString += "<tr><td>" + single.Track.Name + "导轨</td><td>&nbsp;&nbsp;产品编码：" + (single.Track.LinkCode != null ? single.Track.LinkCode : "") + "</td></tr>";
+                                                            hasUnpricedPart = true;
+                                                            partString += "<tr><td>" + single.Track.Name + "导轨</td><td>&nbsp;&nbsp;产品编码：" + (single.Track.LinkCode != null ? single.Track.LinkCode : "") + "</td></tr>";
                                                         }
                                                     }
                                                     if (single.Face != null && single.Face.MatType != null)
@@ -324,16 +324,16 @@ namespace order.DAL
                                                                 //不可更改
                                                                 if (o.CustomerPrice == -1f)
                                                                 {
-                                                                    IsNull = true;
-                                                                    pulleyString += "<tr><td>" + o.Name + "</td><td>&nbsp;&nbsp;产品编码：" + (o.LinkCode != null ? o.LinkCode : "") + "<br />&nbsp;&nbsp;花色：" + o.Material.ColorName + "</td></tr>";
+                                                                    hasUnpricedPart = true;
+                                                                    partString += "<tr><td>" + o.Name + "</td><td>&nbsp;&nbsp;产品编码：" + (o.LinkCode != null ? o.LinkCode : "") + "<br />&nbsp;&nbsp;花色：" + o.Material.ColorName + "</td></tr>";
                                                                 }
                                                             }
                                                         }
                                                     }
-                                                    if (IsNull)
+                                                    if (hasUnpricedPart)
                                                     {
                                                         singleString += "<tr><td colspan=\"2\">" + single.Name + "</td></tr>";
-                                                        singleString += "&nbsp;&nbsp;<br />" + pulleyString + "<br />";
+                                                        singleString += "&nbsp;&nbsp;<br />" + partString + "<br />";
                                                     }
                                                 }
                                                 else if (single.LinkCode == null || single.LinkCode == "")
@@ -401,7 +401,7 @@ namespace order.DAL
 
                         if (roomString != "")
                         {
-                            roomString = "<tr><td colspan=\"2\" style=\" background-color:Yellow;text-align:center;\">" + dArea + "</td></tr>" + roomString;
+                            roomString = "<tr><td colspan=\"2\" style=\" background-color:Yellow;text-align:center;\">" + roomName + "</td></tr>" + roomString;
                             retValidateString += roomString;
                         }
                     }
@@ -426,30 +426,30 @@ namespace order.DAL
                 var list = reportList.Where(a =>a.DataClass==dataclass&& (a.Price == -1||a.Price==999999)).ToList();
                 if(list.Count>0)
                 {
-                    foreach(var temp in list)
+                    foreach(var report in list)
                     {
                         var model = new ReportExceptionModel();
                         model.DataClass = dataclass;
-                        model.NodeType = temp.NodeType;
-                        model.Name = temp.Name;
-                        model.SubType = temp.SubType;
-                        if(temp.LinkCode!=null)
+                        model.NodeType = report.NodeType;
+                        model.Name = report.Name;
+                        model.SubType = report.SubType;
+                        if(report.LinkCode!=null)
                         {
-                            model.LinkCode = temp.LinkCode;
+                            model.LinkCode = report.LinkCode;
                         }
-                        if (temp.ColorName != null&&temp.ColorName!="")
+                        if (report.ColorName != null&&report.ColorName!="")
                         {
-                            model.ColorName = temp.ColorName;
+                            model.ColorName = report.ColorName;
                         }
-                        if (temp.BaseName != null&&temp.BaseName!="")
+                        if (report.BaseName != null&&report.BaseName!="")
                         {
-                            model.BaseName = temp.BaseName;
+                            model.BaseName = report.BaseName;
                         }
-                        if (temp.Length != null&&temp.Length!=""&&temp.Width != null&&temp.Width!=""&&temp.Thick != null&&temp.Thick!="")
+                        if (report.Length != null&&report.Length!=""&&report.Width != null&&report.Width!=""&&report.Thick != null&&report.Thick!="")
                         {
-                            model.Length = temp.Length;
-                            model.Width = temp.Width;
-                            model.Thick = temp.Thick;
+                            model.Length = report.Length;
+                            model.Width = report.Width;
+                            model.Thick = report.Thick;
                         }
                         modelList.Add(model);
                     }
