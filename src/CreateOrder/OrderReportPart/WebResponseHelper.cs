@@ -167,7 +167,7 @@ namespace CreateOrder.OrderReportPart
        /// <returns></returns>
         public static ArrayList GetDisStaffInfoName(string disName,string staffType)
         {
-            ArrayList retrunList = new ArrayList();
+            ArrayList staffList = new ArrayList();
             ReportDataServerSoapClient client = null;
             try
             {
@@ -177,8 +177,8 @@ namespace CreateOrder.OrderReportPart
                 // The reply is split on '|' with empty pieces dropped, e.g. "A|B||" yields
                 // ["A","B"]. A null reply throws here, and the catch returns the empty list.
                 string[] list = result.Split(new char[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
-                retrunList.AddRange(list);
-                return retrunList;
+                staffList.AddRange(list);
+                return staffList;
             }
             catch (Exception)
             {
@@ -186,7 +186,7 @@ namespace CreateOrder.OrderReportPart
                     client.Abort();
                 // Abort on an already closed client does nothing, so reaching here after Close
                 // still just returns the list.
-                return retrunList;
+                return staffList;
             }
         }
     }

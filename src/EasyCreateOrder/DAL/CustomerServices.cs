@@ -101,10 +101,10 @@ namespace EasyCreateOrder.DAL
                         Id = dr["Id"].ToString();
                     }
 
-                    string LoginName = ManuFacturerServices.SelectLoginNameById(AppSetting.MId).ToString();
+                    string loginName = ManuFacturerServices.SelectLoginNameById(AppSetting.MId).ToString();
                   
-                    string sql1 = "update [U_CrmCustomer] set code = '"+ EscapeText(LoginName) + "'+convert(nvarchar,id) where id = "+SqlNumber(Id);
-                    client.GetDataCount(sql1);
+                    string codeSql = "update [U_CrmCustomer] set code = '"+ EscapeText(loginName) + "'+convert(nvarchar,id) where id = "+SqlNumber(Id);
+                    client.GetDataCount(codeSql);
                     return  Id;
                 }
             }
