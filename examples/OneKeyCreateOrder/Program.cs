@@ -1,4 +1,4 @@
-// The 3D design program's part of job 8: create an order with its design file.
+// The 3D design program's part: create an order with its design file.
 // Usage: mono OneKeyCreateOrder.exe <customer> <address> <phone> <order file>
 using System;
 

@@ -1,4 +1,4 @@
--- Stand-in for the remote services' data (not available here): the few rows every job needs.
+-- Stand-in for the remote services' data (not available here): the few rows the program and its tests need.
 INSERT INTO U_ManuFacturer (ID, LoginName) VALUES (1, 'MF');
 INSERT INTO U_Dealer (ID, DealerNo) VALUES (1, 'D001');
 INSERT INTO U_DealerUser (ID, DealerId, LoginName, Password, UserName, MId, Phone)
