@@ -25,18 +25,10 @@ namespace BrateLin.MainForm
             AppSetting.userKey = GetLineHelper.GetLineVar(Param, "userKey");
 
             User user = DealerServices.SelectDealerNo("0000", primaryKey);
-            if (user != null)
+            if (user != null && user.LoginName != "" && user.LoginName != null)
             {
-                if (user.LoginName != "" && user.LoginName != null)
-                {
-                    AppSetting.MId = user.MId;
-                    AppSetting.DealerUserID = user.Id;
-                }
-                else
-                {
-                    MessageBox.Show("登录失败");
-                    return;
-                }
+                AppSetting.MId = user.MId;
+                AppSetting.DealerUserID = user.Id;
             }
             else
             {
