@@ -216,12 +216,7 @@ namespace BrateLin.MainForm
 
                 //判断识别码
                 int one, two;
-                if (!int.TryParse(TxtOrderOne.Text, out one) || !int.TryParse(TxtOrderTwo.Text, out two))
-                {
-                    labelControl26.Visible = true;
-                    return;
-                }
-                if (one < two)
+                if (!int.TryParse(TxtOrderOne.Text, out one) || !int.TryParse(TxtOrderTwo.Text, out two) || one < two)
                 {
                     labelControl26.Visible = true;
                     return;
